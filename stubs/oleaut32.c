@@ -3,6 +3,7 @@
 #include <stdint.h>
 #include <string.h>
 #include <sys/mman.h>
+#include <unistd.h>
 
 #define VT_EMPTY 0
 #define VT_BSTR 8
@@ -12,7 +13,6 @@
 #define DISP_E_BADVARTYPE ((int)0x80020008)
 #define LOW_START 0x10000000u
 #define LOW_END 0x80000000u
-#define PAGE 0x1000u
 
 typedef unsigned short *BSTR;
 typedef struct unknown { struct { void *QueryInterface; unsigned (*AddRef)(struct unknown *); unsigned (*Release)(struct unknown *); } *vtbl; } unknown;
@@ -20,17 +20,19 @@ typedef struct variant { unsigned short vt, reserved[3]; union { BSTR bstrVal; u
 
 static uintptr_t next_low = LOW_START;
 
-/* Maps size bytes at a free address below LOW_END, trying each page in turn from where the last one ended. */
+/* Maps size bytes at a free address below LOW_END, asking for each page in turn from where the last one ended. */
 static void *map_low(size_t size)
 {
+    size_t page = (size_t)sysconf(_SC_PAGESIZE);
+    size = (size + page - 1) & ~(page - 1);
     if (size > LOW_END - LOW_START) return NULL;
-    for (unsigned tries = 0; tries < (LOW_END - LOW_START) / PAGE; tries++) {
+    for (size_t tries = (LOW_END - LOW_START) / page; tries > 0; tries--) {
         if (next_low + size > LOW_END) next_low = LOW_START;
         void *p = mmap((void *)next_low, size, PROT_READ | PROT_WRITE, MAP_PRIVATE | MAP_ANONYMOUS, -1, 0);
         if (p == MAP_FAILED) return NULL;
-        if ((uintptr_t)p == next_low) { next_low += (size + PAGE - 1) & ~(size_t)(PAGE - 1); return p; }
+        if ((uintptr_t)p == next_low) { next_low += size; return p; }
         munmap(p, size);
-        next_low += PAGE;
+        next_low += page;
     }
     return NULL;
 }
@@ -67,7 +69,7 @@ int VariantClear(VARIANT *v)
 int VariantCopy(VARIANT *dest, VARIANT *src)
 {
     unsigned short type = src->vt & ~VT_BYREF;
-    if (type > 23 || type == 12 && !(src->vt & VT_BYREF) || type == 15) return DISP_E_BADVARTYPE;
+    if (type > 23 || (type == 12 && !(src->vt & VT_BYREF)) || type == 15) return DISP_E_BADVARTYPE;
     if (dest == src) return 0;
     VariantClear(dest);
     *dest = *src;
