@@ -80,7 +80,7 @@ public static unsafe void InternalCopyVariant(ATL.CComVariant* instance,tagVARIA
     if (result < 0) {
         *(short*)instance = (short)10; *(int*)((nint)instance + 8) = result;
     }
-}[System.Runtime.CompilerServices.SpecialName] public static unsafe ATL.e* InitUnknownPtrBase(ATL.e* instance){
+}[System.Runtime.CompilerServices.SpecialName] public static unsafe ATL.CComPtrBase<IUnknown>* InitUnknownPtrBase(ATL.CComPtrBase<IUnknown>* instance){
     *(int*)instance = 0;
     return instance;
 }
@@ -88,95 +88,95 @@ public static unsafe void InternalCopyVariant(ATL.CComVariant* instance,tagVARIA
 /// Returns the address of the stored pointer for use as an out parameter. Whatever it held is
 /// overwritten, not released.
 /// </summary>
-public static unsafe IUnknown** GetUnknownAddress(ATL.ae* instance){  return (IUnknown**)instance; }[System.Runtime.CompilerServices.SpecialName] public static unsafe ATL.l* InitCaptureGraphBuilderPtrBase(ATL.l* instance){
+public static unsafe IUnknown** GetUnknownAddress(ATL.CComPtr<IUnknown>* instance){  return (IUnknown**)instance; }[System.Runtime.CompilerServices.SpecialName] public static unsafe ATL.CComPtrBase<ICaptureGraphBuilder2>* InitCaptureGraphBuilderPtrBase(ATL.CComPtrBase<ICaptureGraphBuilder2>* instance){
     *(int*)instance = 0;
     return instance;
 }
-public static unsafe ICaptureGraphBuilder2** GetCaptureGraphBuilderAddress(ATL.ag* instance){  return (ICaptureGraphBuilder2**)instance; }
+public static unsafe ICaptureGraphBuilder2** GetCaptureGraphBuilderAddress(ATL.CComPtr<ICaptureGraphBuilder2>* instance){  return (ICaptureGraphBuilder2**)instance; }
 /// <summary>
 /// Reads the raw interface pointer with no AddRef, so the smart pointer keeps ownership and the
 /// result must not be released.
 /// </summary>
-public static unsafe ATL.ar* GetCaptureGraphBuilderMember(ATL.ag* instance){  return (ATL.ar*)(*(int*)instance); }[System.Runtime.CompilerServices.SpecialName] public static unsafe ATL.k* InitPinPtrBase(ATL.k* instance){
+public static unsafe ATL._NoAddRefReleaseOnCComPtr<ICaptureGraphBuilder2>* GetCaptureGraphBuilderMember(ATL.CComPtr<ICaptureGraphBuilder2>* instance){  return (ATL._NoAddRefReleaseOnCComPtr<ICaptureGraphBuilder2>*)(*(int*)instance); }[System.Runtime.CompilerServices.SpecialName] public static unsafe ATL.CComPtrBase<IPin>* InitPinPtrBase(ATL.CComPtrBase<IPin>* instance){
     *(int*)instance = 0;
     return instance;
 }
-public static unsafe IPin** GetPinAddress(ATL.ah* instance){  return (IPin**)instance; }
-public static unsafe ATL.at* GetPinMember(ATL.ah* instance){  return (ATL.at*)(*(int*)instance); }[System.Runtime.CompilerServices.SpecialName] public static unsafe ATL.n* InitVideoWindowPtrBase(ATL.n* instance){
+public static unsafe IPin** GetPinAddress(ATL.CComPtr<IPin>* instance){  return (IPin**)instance; }
+public static unsafe ATL._NoAddRefReleaseOnCComPtr<IPin>* GetPinMember(ATL.CComPtr<IPin>* instance){  return (ATL._NoAddRefReleaseOnCComPtr<IPin>*)(*(int*)instance); }[System.Runtime.CompilerServices.SpecialName] public static unsafe ATL.CComPtrBase<IVideoWindow>* InitVideoWindowPtrBase(ATL.CComPtrBase<IVideoWindow>* instance){
     *(int*)instance = 0;
     return instance;
 }
-public static unsafe IVideoWindow** GetVideoWindowAddress(ATL.ai* instance){  return (IVideoWindow**)instance; }
-public static unsafe ATL.au* GetVideoWindowMember(ATL.ai* instance){  return (ATL.au*)(*(int*)instance); }[System.Runtime.CompilerServices.SpecialName] public static unsafe ATL.p* InitStreamConfigPtrBase(ATL.p* instance){
+public static unsafe IVideoWindow** GetVideoWindowAddress(ATL.CComPtr<IVideoWindow>* instance){  return (IVideoWindow**)instance; }
+public static unsafe ATL._NoAddRefReleaseOnCComPtr<IVideoWindow>* GetVideoWindowMember(ATL.CComPtr<IVideoWindow>* instance){  return (ATL._NoAddRefReleaseOnCComPtr<IVideoWindow>*)(*(int*)instance); }[System.Runtime.CompilerServices.SpecialName] public static unsafe ATL.CComPtrBase<IAMStreamConfig>* InitStreamConfigPtrBase(ATL.CComPtrBase<IAMStreamConfig>* instance){
     *(int*)instance = 0;
     return instance;
 }
-public static unsafe IAMStreamConfig** GetStreamConfigAddress(ATL.aj* instance){  return (IAMStreamConfig**)instance; }
-public static unsafe ATL.av* GetStreamConfigMember(ATL.aj* instance){  return (ATL.av*)(*(int*)instance); }[System.Runtime.CompilerServices.SpecialName] public static unsafe ATL.s* InitFilterMapperPtrBase(ATL.s* instance){
+public static unsafe IAMStreamConfig** GetStreamConfigAddress(ATL.CComPtr<IAMStreamConfig>* instance){  return (IAMStreamConfig**)instance; }
+public static unsafe ATL._NoAddRefReleaseOnCComPtr<IAMStreamConfig>* GetStreamConfigMember(ATL.CComPtr<IAMStreamConfig>* instance){  return (ATL._NoAddRefReleaseOnCComPtr<IAMStreamConfig>*)(*(int*)instance); }[System.Runtime.CompilerServices.SpecialName] public static unsafe ATL.CComPtrBase<IFilterMapper2>* InitFilterMapperPtrBase(ATL.CComPtrBase<IFilterMapper2>* instance){
     *(int*)instance = 0;
     return instance;
 }
-public static unsafe IFilterMapper2** GetFilterMapperAddress(ATL.ak* instance){  return (IFilterMapper2**)instance; }
-public static unsafe ATL.aw* GetFilterMapperMember(ATL.ak* instance){  return (ATL.aw*)(*(int*)instance); }[System.Runtime.CompilerServices.SpecialName] public static unsafe ATL.v* InitEnumMonikerPtrBase(ATL.v* instance){
+public static unsafe IFilterMapper2** GetFilterMapperAddress(ATL.CComPtr<IFilterMapper2>* instance){  return (IFilterMapper2**)instance; }
+public static unsafe ATL._NoAddRefReleaseOnCComPtr<IFilterMapper2>* GetFilterMapperMember(ATL.CComPtr<IFilterMapper2>* instance){  return (ATL._NoAddRefReleaseOnCComPtr<IFilterMapper2>*)(*(int*)instance); }[System.Runtime.CompilerServices.SpecialName] public static unsafe ATL.CComPtrBase<IEnumMoniker>* InitEnumMonikerPtrBase(ATL.CComPtrBase<IEnumMoniker>* instance){
     *(int*)instance = 0;
     return instance;
 }
-public static unsafe IEnumMoniker** GetEnumMonikerAddress(ATL.al* instance){  return (IEnumMoniker**)instance; }
-public static unsafe ATL.ax* GetEnumMonikerMember(ATL.al* instance){  return (ATL.ax*)(*(int*)instance); }[System.Runtime.CompilerServices.SpecialName] public static unsafe ATL.u* InitMonikerPtrBase(ATL.u* instance){
+public static unsafe IEnumMoniker** GetEnumMonikerAddress(ATL.CComPtr<IEnumMoniker>* instance){  return (IEnumMoniker**)instance; }
+public static unsafe ATL._NoAddRefReleaseOnCComPtr<IEnumMoniker>* GetEnumMonikerMember(ATL.CComPtr<IEnumMoniker>* instance){  return (ATL._NoAddRefReleaseOnCComPtr<IEnumMoniker>*)(*(int*)instance); }[System.Runtime.CompilerServices.SpecialName] public static unsafe ATL.CComPtrBase<IMoniker>* InitMonikerPtrBase(ATL.CComPtrBase<IMoniker>* instance){
     *(int*)instance = 0;
     return instance;
 }
 /// <summary>
 /// Returns the raw IMoniker without AddRef. It is valid only while the smart pointer holds it.
 /// </summary>
-public static unsafe IMoniker* GetMonikerPointer(ATL.am* instance){  return (IMoniker*)(*(int*)instance); }
-public static unsafe IMoniker** GetMonikerAddress(ATL.am* instance){  return (IMoniker**)instance; }
-public static unsafe ATL.ay* GetMonikerMember(ATL.am* instance){  return (ATL.ay*)(*(int*)instance); }[System.Runtime.CompilerServices.SpecialName] public static unsafe ATL.w* InitPropertyBagPtrBase(ATL.w* instance){
+public static unsafe IMoniker* GetMonikerPointer(ATL.CComPtr<IMoniker>* instance){  return (IMoniker*)(*(int*)instance); }
+public static unsafe IMoniker** GetMonikerAddress(ATL.CComPtr<IMoniker>* instance){  return (IMoniker**)instance; }
+public static unsafe ATL._NoAddRefReleaseOnCComPtr<IMoniker>* GetMonikerMember(ATL.CComPtr<IMoniker>* instance){  return (ATL._NoAddRefReleaseOnCComPtr<IMoniker>*)(*(int*)instance); }[System.Runtime.CompilerServices.SpecialName] public static unsafe ATL.CComPtrBase<IPropertyBag>* InitPropertyBagPtrBase(ATL.CComPtrBase<IPropertyBag>* instance){
     *(int*)instance = 0;
     return instance;
 }
-public static unsafe IPropertyBag** GetPropertyBagAddress(ATL.an* instance){  return (IPropertyBag**)instance; }
-public static unsafe ATL.az* GetPropertyBagMember(ATL.an* instance){  return (ATL.az*)(*(int*)instance); }[System.Runtime.CompilerServices.SpecialName] public static unsafe ATL.x* InitEnumMediaTypesPtrBase(ATL.x* instance,int nNull){
+public static unsafe IPropertyBag** GetPropertyBagAddress(ATL.CComPtr<IPropertyBag>* instance){  return (IPropertyBag**)instance; }
+public static unsafe ATL._NoAddRefReleaseOnCComPtr<IPropertyBag>* GetPropertyBagMember(ATL.CComPtr<IPropertyBag>* instance){  return (ATL._NoAddRefReleaseOnCComPtr<IPropertyBag>*)(*(int*)instance); }[System.Runtime.CompilerServices.SpecialName] public static unsafe ATL.CComPtrBase<IEnumMediaTypes>* InitEnumMediaTypesPtrBase(ATL.CComPtrBase<IEnumMediaTypes>* instance,int nNull){
     *(int*)instance = 0;
     return instance;
 }
-public static unsafe IEnumMediaTypes** GetEnumMediaTypesAddress(ATL.ao* instance){  return (IEnumMediaTypes**)instance; }
-public static unsafe ATL.ba* GetEnumMediaTypesMember(ATL.ao* instance){  return (ATL.ba*)(*(int*)instance); }[System.Runtime.CompilerServices.SpecialName] public static unsafe ATL.ac* InitRunningObjectTablePtrBase(ATL.ac* instance){
+public static unsafe IEnumMediaTypes** GetEnumMediaTypesAddress(ATL.CComPtr<IEnumMediaTypes>* instance){  return (IEnumMediaTypes**)instance; }
+public static unsafe ATL._NoAddRefReleaseOnCComPtr<IEnumMediaTypes>* GetEnumMediaTypesMember(ATL.CComPtr<IEnumMediaTypes>* instance){  return (ATL._NoAddRefReleaseOnCComPtr<IEnumMediaTypes>*)(*(int*)instance); }[System.Runtime.CompilerServices.SpecialName] public static unsafe ATL.CComPtrBase<IRunningObjectTable>* InitRunningObjectTablePtrBase(ATL.CComPtrBase<IRunningObjectTable>* instance){
     *(int*)instance = 0;
     return instance;
 }
-public static unsafe IRunningObjectTable** GetRunningObjectTableAddress(ATL.ap* instance){  return (IRunningObjectTable**)instance; }
-public static unsafe ATL.bb* GetRunningObjectTableMember(ATL.ap* instance){  return (ATL.bb*)(*(int*)instance); }[System.Runtime.CompilerServices.SpecialName] public static unsafe ATL.ae* InitUnknownPtr(ATL.ae* instance){
+public static unsafe IRunningObjectTable** GetRunningObjectTableAddress(ATL.CComPtr<IRunningObjectTable>* instance){  return (IRunningObjectTable**)instance; }
+public static unsafe ATL._NoAddRefReleaseOnCComPtr<IRunningObjectTable>* GetRunningObjectTableMember(ATL.CComPtr<IRunningObjectTable>* instance){  return (ATL._NoAddRefReleaseOnCComPtr<IRunningObjectTable>*)(*(int*)instance); }[System.Runtime.CompilerServices.SpecialName] public static unsafe ATL.CComPtr<IUnknown>* InitUnknownPtr(ATL.CComPtr<IUnknown>* instance){
     *(int*)instance = 0;
     return instance;
-}[System.Runtime.CompilerServices.SpecialName] public static unsafe ATL.ag* InitCaptureGraphBuilderPtr(ATL.ag* instance){
+}[System.Runtime.CompilerServices.SpecialName] public static unsafe ATL.CComPtr<ICaptureGraphBuilder2>* InitCaptureGraphBuilderPtr(ATL.CComPtr<ICaptureGraphBuilder2>* instance){
     *(int*)instance = 0;
     return instance;
-}[System.Runtime.CompilerServices.SpecialName] public static unsafe ATL.ah* InitPinPtr(ATL.ah* instance){
+}[System.Runtime.CompilerServices.SpecialName] public static unsafe ATL.CComPtr<IPin>* InitPinPtr(ATL.CComPtr<IPin>* instance){
     *(int*)instance = 0;
     return instance;
-}[System.Runtime.CompilerServices.SpecialName] public static unsafe ATL.ai* InitVideoWindowPtr(ATL.ai* instance){
+}[System.Runtime.CompilerServices.SpecialName] public static unsafe ATL.CComPtr<IVideoWindow>* InitVideoWindowPtr(ATL.CComPtr<IVideoWindow>* instance){
     *(int*)instance = 0;
     return instance;
-}[System.Runtime.CompilerServices.SpecialName] public static unsafe ATL.aj* InitStreamConfigPtr(ATL.aj* instance){
+}[System.Runtime.CompilerServices.SpecialName] public static unsafe ATL.CComPtr<IAMStreamConfig>* InitStreamConfigPtr(ATL.CComPtr<IAMStreamConfig>* instance){
     *(int*)instance = 0;
     return instance;
-}[System.Runtime.CompilerServices.SpecialName] public static unsafe ATL.ak* InitFilterMapperPtr(ATL.ak* instance){
+}[System.Runtime.CompilerServices.SpecialName] public static unsafe ATL.CComPtr<IFilterMapper2>* InitFilterMapperPtr(ATL.CComPtr<IFilterMapper2>* instance){
     *(int*)instance = 0;
     return instance;
-}[System.Runtime.CompilerServices.SpecialName] public static unsafe ATL.al* InitEnumMonikerPtr(ATL.al* instance){
+}[System.Runtime.CompilerServices.SpecialName] public static unsafe ATL.CComPtr<IEnumMoniker>* InitEnumMonikerPtr(ATL.CComPtr<IEnumMoniker>* instance){
     *(int*)instance = 0;
     return instance;
-}[System.Runtime.CompilerServices.SpecialName] public static unsafe ATL.am* InitMonikerPtr(ATL.am* instance){
+}[System.Runtime.CompilerServices.SpecialName] public static unsafe ATL.CComPtr<IMoniker>* InitMonikerPtr(ATL.CComPtr<IMoniker>* instance){
     *(int*)instance = 0;
     return instance;
-}[System.Runtime.CompilerServices.SpecialName] public static unsafe ATL.an* InitPropertyBagPtr(ATL.an* instance){
+}[System.Runtime.CompilerServices.SpecialName] public static unsafe ATL.CComPtr<IPropertyBag>* InitPropertyBagPtr(ATL.CComPtr<IPropertyBag>* instance){
     *(int*)instance = 0;
     return instance;
-}[System.Runtime.CompilerServices.SpecialName] public static unsafe ATL.ao* InitEnumMediaTypesPtr(ATL.ao* instance,int nNull){
+}[System.Runtime.CompilerServices.SpecialName] public static unsafe ATL.CComPtr<IEnumMediaTypes>* InitEnumMediaTypesPtr(ATL.CComPtr<IEnumMediaTypes>* instance,int nNull){
     *(int*)instance = 0;
     return instance;
-}[System.Runtime.CompilerServices.SpecialName] public static unsafe ATL.ap* InitRunningObjectTablePtr(ATL.ap* instance){
+}[System.Runtime.CompilerServices.SpecialName] public static unsafe ATL.CComPtr<IRunningObjectTable>* InitRunningObjectTablePtr(ATL.CComPtr<IRunningObjectTable>* instance){
     *(int*)instance = 0;
     return instance;
 }
