@@ -15,7 +15,7 @@ internal partial class Module {
 /// Raises an HRESULT as ATL does, and never returns. The CAtlException is built as in native code, but
 /// what is thrown is a managed COMException carrying its HRESULT, since a native throw can't cross Mono.
 /// </summary>
-public static unsafe void fa(int hr){
+public static unsafe void AtlThrow(int hr){
     ATL.CAtlException exception;
     InitAtlException(&exception, hr);
     throw new System.Runtime.InteropServices.COMException(null, *(int*)&exception);

@@ -26,7 +26,7 @@ public static uint GetConversionCodePage() { return 3u; }
     *(int*)instance = result;
     // Failure is reported only when the source held a string and the copy came back null. A null
     // source gives a null copy with no error, so an empty CComBSTR copies as empty.
-    if (*(int*)src != 0 && result == 0) fa(-2147024882);
+    if (*(int*)src != 0 && result == 0) AtlThrow(-2147024882);
     return instance;
 }
 /// <summary>
