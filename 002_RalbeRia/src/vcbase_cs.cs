@@ -54,13 +54,13 @@ public static unsafe ushort* CopyBstrString(ATL.CComBSTR* instance){
 /// </summary>
 public static unsafe void DestroyVariant(ATL.CComVariant* instance){  VariantClear((tagVARIANT*)instance); }
 [System.Runtime.CompilerServices.SpecialName] public static unsafe ATL.CComVariant* InitVariant(ATL.CComVariant* instance,ATL.CComVariant* varSrc){
-    *(short*)instance = (short)0;
+    *(short*)instance = 0;
      int result = VariantCopy((tagVARIANT*)instance, (tagVARIANT*)varSrc);
     // On a failed copy the variant becomes VT_ERROR (10), and the failing HRESULT is stored in the
     // scode slot at byte offset 8. Callers then see the error inside the variant rather than
     // losing it, as CComVariant does.
     if (result < 0) {
-        *(short*)instance = (short)10; *(int*)((nint)instance + 8) = result;
+        *(short*)instance = 10; *(int*)((nint)instance + 8) = result;
     }
     return instance;
 }
@@ -78,7 +78,7 @@ public static unsafe int CopyFromVariant(ATL.CComVariant* instance, tagVARIANT* 
 public static unsafe void InternalCopyVariant(ATL.CComVariant* instance,tagVARIANT* pSrc){
      int result = VariantCopy((tagVARIANT*)instance, pSrc);
     if (result < 0) {
-        *(short*)instance = (short)10; *(int*)((nint)instance + 8) = result;
+        *(short*)instance = 10; *(int*)((nint)instance + 8) = result;
     }
 }[System.Runtime.CompilerServices.SpecialName] public static unsafe ATL.CComPtrBase<IUnknown>* InitUnknownPtrBase(ATL.CComPtrBase<IUnknown>* instance){
     *(int*)instance = 0;
